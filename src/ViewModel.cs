@@ -24,16 +24,16 @@ namespace SfDataGridDemo
             set { comboItems = value; }
         }
 
-        private object selecteditems;
+        private object selectedItem;
         public object SelectedItem
         {
             get
             {
-                return selecteditems;
+                return selectedItem;
             }
             set
             {
-                selecteditems = value;
+                selectedItem = value;
                 // The grid binds SelectedItem two-way, so this notification keeps its selection
                 // and the view model in step in both directions.
                 RaisePropertyChanged("SelectedItem");
