@@ -90,23 +90,23 @@ namespace SfDataGridDemo
         /// </summary>
         public ObservableCollection<Model> GenerateOrders()
         {
-            ObservableCollection<Model> order = new ObservableCollection<Model>();
+            ObservableCollection<Model> orders = new ObservableCollection<Model>();
             // Each pass adds the same ten orders, so the result holds 30 rows with every ID from
             // 1001 to 1010 appearing three times; ID does not identify a row uniquely.
             for (int i = 1; i <= 3; i++)
             {
-                order.Add(new Model(1001, "Maria Anders", "Germany", "ALFKI", "Brandenburg"));
-                order.Add(new Model(1002, "Ana Trujilo", "Mexico", "ANATR", "México D.F."));
-                order.Add(new Model(1003, "Antonio Moreno", "Mexico", "ANTON", "Guadalajara"));
-                order.Add(new Model(1004, "Thomas Hardy", "Argentina", "AROUT", "Mendoza"));
-                order.Add(new Model(1005, "Christina Berglund", "Brazil", "BERGS", "Campinas"));
-                order.Add(new Model(1006, "Hanna Moos", "Germany", "BLAUS", "Aachen"));
-                order.Add(new Model(1007, "Frédérique Citeaux", "Ireland", "BLONP", "Strasbourg"));
-                order.Add(new Model(1008, "Martin Sommer", "Italy", "BOLID", "Torino"));
-                order.Add(new Model(1009, "Laurence Lebihan", "Belgium", "BONAP", "Charleroi"));
-                order.Add(new Model(1010, "Elizabeth Lincoln", "Canada", "BOTTM", "Vancouver"));
+                orders.Add(new Model(1001, "Maria Anders", "Germany", "ALFKI", "Brandenburg"));
+                orders.Add(new Model(1002, "Ana Trujilo", "Mexico", "ANATR", "México D.F."));
+                orders.Add(new Model(1003, "Antonio Moreno", "Mexico", "ANTON", "Guadalajara"));
+                orders.Add(new Model(1004, "Thomas Hardy", "Argentina", "AROUT", "Mendoza"));
+                orders.Add(new Model(1005, "Christina Berglund", "Brazil", "BERGS", "Campinas"));
+                orders.Add(new Model(1006, "Hanna Moos", "Germany", "BLAUS", "Aachen"));
+                orders.Add(new Model(1007, "Frédérique Citeaux", "Ireland", "BLONP", "Strasbourg"));
+                orders.Add(new Model(1008, "Martin Sommer", "Italy", "BOLID", "Torino"));
+                orders.Add(new Model(1009, "Laurence Lebihan", "Belgium", "BONAP", "Charleroi"));
+                orders.Add(new Model(1010, "Elizabeth Lincoln", "Canada", "BOTTM", "Vancouver"));
             }
-            return order;
+            return orders;
         }
     }
 }
